@@ -1,4 +1,5 @@
 using System.Linq;
+using Cafe_NEW.Class;
 using Xunit;
 
 namespace Cafe_NEW.Tests
@@ -15,6 +16,10 @@ namespace Cafe_NEW.Tests
             Assert.Contains("[Login] = ", sql);
             Assert.Contains("[Password]", sql);
             Assert.Contains("[Postid]", sql);
+
+            string stored = "HDFedFFgy0CMTKHRIJUMow==:s2BHw2rPAp4MAsfv83okPdl4SPxWJJVqJoj3yGmRWTw=";
+            Assert.True(AuthorClass.CheckPassword("cook", stored));
+            Assert.False(AuthorClass.CheckPassword("waiter", stored));
         }
     }
 }
